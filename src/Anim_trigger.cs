@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Anim_trigger : MonoBehaviour
 {
+    Animator animTrigg;
+
     /// <summary>
     /// Caches the Animator once; Update assumes this object has one, or every frame throws.
     /// </summary>

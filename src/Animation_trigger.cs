@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Animation_trigger : MonoBehaviour
 {
+    Animator animTrigg;
+
     void Start()
     {
         animTrigg = gameObject.GetComponent<Animator>();
