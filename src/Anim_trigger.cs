@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Anim_trigger : MonoBehaviour
+public class Anim_trigger : MonoBehaviour
 {
     Animator animTrigg;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Animation_trigger : MonoBehaviour
+public class Animation_trigger : MonoBehaviour
 {
     Animator animTrigg;
 
